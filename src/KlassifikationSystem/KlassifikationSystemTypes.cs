@@ -395,3 +395,263 @@ public class SoegInputType3 : SoegInputType
     [XmlElement(Order = 2)]
     public RelationListeType2 RelationListe { get; set; }
 }
+
+[GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+[DebuggerStepThrough]
+[XmlType(Namespace = "urn:oio:sagdok:3.0.0")]
+public class FlerRelationType
+{
+}
+
+[GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+[DebuggerStepThrough]
+[XmlType(Namespace = "urn:oio:sagdok:3.0.0")]
+public class AktoerFlerRelationType : FlerRelationType
+{
+}
+
+[GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+[DebuggerStepThrough]
+[XmlType(Namespace = "urn:oio:sagdok:3.0.0")]
+public class AktoerRelationType
+{
+}
+
+[GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+[DebuggerStepThrough]
+[XmlType(Namespace = "urn:oio:sagdok:3.0.0")]
+public class KlassifikationRelationType
+{
+}
+
+[GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+[DebuggerStepThrough]
+[XmlType(Namespace = "urn:oio:sagdok:3.0.0")]
+public class RegistreringType
+{
+}
+
+[GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+[DebuggerStepThrough]
+[XmlType(TypeName = "RegistreringType", Namespace = "http://stoettesystemerne.dk/klassifikation/klasse/7/")]
+public class RegistreringType2 : RegistreringType
+{
+}
+
+[GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+[DebuggerStepThrough]
+[XmlType(TypeName = "RegistreringType", Namespace = "http://stoettesystemerne.dk/klassifikation/klassifikation/7/")]
+public class RegistreringType3 : RegistreringType
+{
+}
+
+[GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+[DebuggerStepThrough]
+[XmlType(Namespace = "urn:oio:sagdok:3.0.0")]
+public class VirkningType
+{
+    [XmlElement(Order = 0)]
+    public TidspunktType FraTidspunkt { get; set; }
+
+    [XmlElement(Order = 1)]
+    public TidspunktType TilTidspunkt { get; set; }
+}
+
+[GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+[DebuggerStepThrough]
+[XmlType(Namespace = "urn:oio:sagdok:3.0.0")]
+public class TidspunktType
+{
+    [XmlElement(Order = 0)]
+    public System.DateTime TidsstempelDatoTid { get; set; }
+}
+
+[GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+[DebuggerStepThrough]
+[XmlType(Namespace = "urn:oio:sagdok:3.0.0")]
+public class StandardReturType
+{
+}
+
+[GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+[DebuggerStepThrough]
+[XmlType(Namespace = "urn:oio:sagdok:3.0.0")]
+public class UnikIdType
+{
+}
+
+[GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+[XmlType(Namespace = "urn:oio:sagdok:3.0.0")]
+public enum AktoerTypeKodeType
+{
+}
+
+[GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+[XmlType(Namespace = "urn:oio:sagdok:3.0.0")]
+public enum LivscyklusKodeType
+{
+}
+
+[GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+[DebuggerStepThrough]
+[XmlType(Namespace = "http://stoettesystemerne.dk/klassifikation/klassifikation/7/")]
+public class KlassifikationType : SagDokObjektType
+{
+}
+
+[GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+[DebuggerStepThrough]
+[XmlType(Namespace = "http://stoettesystemerne.dk/klassifikation/klassifikationsystem/7/")]
+public class KlassifikationObjektType
+{
+}
+
+[GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+[DebuggerStepThrough]
+[XmlType(TypeName = "SoegInputType", Namespace = "http://stoettesystemerne.dk/klassifikation/facet/7/")]
+public class SoegInputType1 : SoegInputType
+{
+}
+
+[GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+[DebuggerStepThrough]
+[XmlType(Namespace = "http://stoettesystemerne.dk/klassifikation/klassifikationsystem/7/")]
+public class FremsoegObjekthierarkiInputType : SoegInputType
+{
+}
+
+[GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+[DebuggerStepThrough]
+[XmlType(Namespace = "http://stoettesystemerne.dk/klassifikation/klassifikation/7/")]
+public class EgenskabType
+{
+}
+
+[GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+[DebuggerStepThrough]
+[XmlType(TypeName = "EgenskabType", Namespace = "http://stoettesystemerne.dk/klassifikation/klasse/7/")]
+public class EgenskabType2
+{
+    [XmlElement(Namespace = "urn:oio:sagdok:3.0.0", Order = 0)]
+    public VirkningType Virkning { get; set; }
+
+    [XmlElement(Namespace = "urn:oio:sagdok:3.0.0", Order = 1)]
+    public string RetskildeTekst { get; set; }
+
+    [XmlElement(Namespace = "urn:oio:sagdok:3.0.0", Order = 2)]
+    public string LokalForskriftTekst { get; set; }
+}
+
+[GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+[DebuggerStepThrough]
+[XmlType(TypeName = "PubliceretStatusType", Namespace = "http://stoettesystemerne.dk/klassifikation/klassifikation/7/")]
+public class PubliceretStatusType1
+{
+}
+
+[GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+[DebuggerStepThrough]
+[XmlType(TypeName = "PubliceretStatusType", Namespace = "http://stoettesystemerne.dk/klassifikation/klasse/7/")]
+public class PubliceretStatusType2
+{
+    [XmlElement(Namespace = "urn:oio:sagdok:3.0.0", Order = 0)]
+    public bool ErPubliceretIndikator { get; set; }
+}
+
+[GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+[DebuggerStepThrough]
+[XmlType(TypeName = "RelationListeType", Namespace = "http://stoettesystemerne.dk/klassifikation/klassifikation/7/")]
+public class RelationListeType1
+{
+}
+
+[GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+[DebuggerStepThrough]
+[XmlType(TypeName = "RelationListeType", Namespace = "http://stoettesystemerne.dk/klassifikation/klasse/7/")]
+public class RelationListeType2
+{
+}
+
+[GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+[DebuggerStepThrough]
+[XmlType(Namespace = "urn:oio:sagdok:3.0.0")]
+public class OpretInput1
+{
+}
+
+[GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+[DebuggerStepThrough]
+[XmlType(Namespace = "urn:oio:sagdok:3.0.0")]
+public class OpdaterInput1
+{
+}
+
+[GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+[DebuggerStepThrough]
+[XmlType(Namespace = "urn:oio:sagdok:3.0.0")]
+public class SletInput1
+{
+}
+
+[GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+[DebuggerStepThrough]
+[XmlType(Namespace = "urn:oio:sagdok:3.0.0")]
+public class PassiverInput1
+{
+}
+
+[GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+[DebuggerStepThrough]
+[XmlType(Namespace = "urn:oio:sagdok:3.0.0")]
+public class ImportInput1
+{
+}
+
+[GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+[DebuggerStepThrough]
+[XmlType(Namespace = "urn:oio:sagdok:3.0.0")]
+public class LaesInput
+{
+}
+
+[GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+[DebuggerStepThrough]
+[XmlType(Namespace = "urn:oio:sagdok:3.0.0")]
+public class LaesInput1
+{
+}
+
+[GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+[DebuggerStepThrough]
+[XmlType(Namespace = "urn:oio:sagdok:3.0.0")]
+public class OpdaterOutputType : BasicOutputType
+{
+}
+
+[GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+[DebuggerStepThrough]
+[XmlType(Namespace = "urn:oio:sagdok:3.0.0")]
+public class SletOutputType : BasicOutputType
+{
+}
+
+[GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+[DebuggerStepThrough]
+[XmlType(Namespace = "urn:oio:sagdok:3.0.0")]
+public class PassiverOutputType : BasicOutputType
+{
+}
+
+[GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+[DebuggerStepThrough]
+[XmlType(Namespace = "urn:oio:sagdok:3.0.0")]
+public class ImportOutputType : BasicOutputType
+{
+}
+
+[GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
+[DebuggerStepThrough]
+[XmlType(Namespace = "urn:oio:sagdok:3.0.0")]
+public class SoegOutputType : BasicOutputType
+{
+}
