@@ -183,7 +183,7 @@ public class KlassServiceController1_1 : Microsoft.AspNetCore.Mvc.ControllerBase
     [ODataRoute("Soeg(SoegInput={SoegInput})")]
     [Microsoft.AspNetCore.OData.Routing.ODataIgnoredAttribute]
     [Microsoft.AspNetCore.Mvc.ProducesResponseType(typeof(SoegOutputType), Microsoft.AspNetCore.Http.StatusCodes.Status200OK)]
-    public virtual Microsoft.AspNetCore.Mvc.ActionResult<KlassifikationSystem.SoegOutputType> Soeg([Microsoft.AspNetCore.Mvc.FromQuery(Name = "SoegInput")] KlassifikationSystem.SoegInput3 SoegInput)
+    public virtual Microsoft.AspNetCore.Mvc.ActionResult<KlassifikationSystem.SoegOutputType> Soeg([Microsoft.AspNetCore.Mvc.FromQuery(Name = "SoegInput")] KlassifikationSystem.SoegInputType3 SoegInput)
     {
         return this.Response.NotImplementedResult();
     }
@@ -195,7 +195,7 @@ public class KlassServiceController1_1 : Microsoft.AspNetCore.Mvc.ControllerBase
     /// <returns>A SoegOutput</returns>
     [Microsoft.AspNetCore.Mvc.HttpPost]
     [Microsoft.AspNetCore.Mvc.ProducesResponseType(typeof(SoegOutputType), Microsoft.AspNetCore.Http.StatusCodes.Status200OK)]
-    public virtual async System.Threading.Tasks.Task<Microsoft.AspNetCore.Mvc.ActionResult<KlassifikationSystem.SoegOutputType>> SoegAsync([Microsoft.AspNetCore.Mvc.FromBody] KlassifikationSystem.SoegInput3 SoegInput)
+    public virtual async System.Threading.Tasks.Task<Microsoft.AspNetCore.Mvc.ActionResult<KlassifikationSystem.SoegOutputType>> SoegAsync([Microsoft.AspNetCore.Mvc.FromBody] KlassifikationSystem.SoegInputType3 SoegInput)
     {
         return this.Response.NotImplementedResult();
     }
@@ -209,7 +209,7 @@ public class KlassServiceController1_1 : Microsoft.AspNetCore.Mvc.ControllerBase
     [ODataRoute("FremsoegObjekthierarki(FremsoegObjekthierarkiInput={FremsoegObjekthierarkiInput})")]
     [Microsoft.AspNetCore.OData.Routing.ODataIgnoredAttribute]
     [Microsoft.AspNetCore.Mvc.ProducesResponseType(typeof(FremsoegObjekthierarkiOutputType), Microsoft.AspNetCore.Http.StatusCodes.Status200OK)]
-    public virtual Microsoft.AspNetCore.Mvc.ActionResult<KlassifikationSystem.FremsoegObjekthierarkiOutputType> FremsoegObjekthierarki([Microsoft.AspNetCore.Mvc.FromQuery(Name = "FremsoegObjekthierarkiInput")] KlassifikationSystem.FremsoegObjekthierarkiInput FremsoegObjekthierarkiInput)
+    public virtual Microsoft.AspNetCore.Mvc.ActionResult<KlassifikationSystem.FremsoegObjekthierarkiOutputType> FremsoegObjekthierarki([Microsoft.AspNetCore.Mvc.FromQuery(Name = "FremsoegObjekthierarkiInput")] KlassifikationSystem.FremsoegObjekthierarkiInputType FremsoegObjekthierarkiInput)
     {
         return this.Response.NotImplementedResult();
     }
@@ -221,7 +221,7 @@ public class KlassServiceController1_1 : Microsoft.AspNetCore.Mvc.ControllerBase
     /// <returns>A FremsoegObjekthierarkiOutput</returns>
     [Microsoft.AspNetCore.Mvc.HttpPost]
     [Microsoft.AspNetCore.Mvc.ProducesResponseType(typeof(FremsoegObjekthierarkiOutputType), Microsoft.AspNetCore.Http.StatusCodes.Status200OK)]
-    public virtual async System.Threading.Tasks.Task<Microsoft.AspNetCore.Mvc.ActionResult<KlassifikationSystem.FremsoegObjekthierarkiOutputType>> FremsoegObjekthierarkiAsync([Microsoft.AspNetCore.Mvc.FromBody] KlassifikationSystem.FremsoegObjekthierarkiInput FremsoegObjekthierarkiInput)
+    public virtual async System.Threading.Tasks.Task<Microsoft.AspNetCore.Mvc.ActionResult<KlassifikationSystem.FremsoegObjekthierarkiOutputType>> FremsoegObjekthierarkiAsync([Microsoft.AspNetCore.Mvc.FromBody] KlassifikationSystem.FremsoegObjekthierarkiInputType FremsoegObjekthierarkiInput)
     {
         return this.Response.NotImplementedResult();
     }

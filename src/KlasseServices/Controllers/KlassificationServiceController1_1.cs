@@ -177,7 +177,7 @@ public class KlassificationServiceController1 : Microsoft.AspNetCore.Mvc.Control
     [Microsoft.AspNetCore.OData.Routing.ODataRoute("Soeg(SoegInput={SoegInput})")]
     [Microsoft.AspNetCore.OData.Routing.ODataIgnored]
     [Microsoft.AspNetCore.Mvc.ProducesResponseType(typeof(KlassifikationSystem.SoegOutputType), Microsoft.AspNetCore.Http.StatusCodes.Status200OK)]
-    public virtual Microsoft.AspNetCore.Mvc.ActionResult<KlassifikationSystem.SoegOutputType> Soeg([Microsoft.AspNetCore.Mvc.FromQuery(Name = "SoegInput")] KlassifikationSystem.SoegInput1 SoegInput)
+    public virtual Microsoft.AspNetCore.Mvc.ActionResult<KlassifikationSystem.SoegOutputType> Soeg([Microsoft.AspNetCore.Mvc.FromQuery(Name = "SoegInput")] KlassifikationSystem.SoegInputType1 SoegInput)
     {
         return Response.NotImplementedResult();
     }
@@ -189,7 +189,7 @@ public class KlassificationServiceController1 : Microsoft.AspNetCore.Mvc.Control
     /// <returns>A SoegOutput</returns>
     [Microsoft.AspNetCore.Mvc.HttpPost]
     [Microsoft.AspNetCore.Mvc.ProducesResponseType(typeof(KlassifikationSystem.SoegOutputType), Microsoft.AspNetCore.Http.StatusCodes.Status200OK)]
-    public virtual async System.Threading.Tasks.Task<Microsoft.AspNetCore.Mvc.ActionResult<KlassifikationSystem.SoegOutputType>> SoegAsync([Microsoft.AspNetCore.Mvc.FromBody] KlassifikationSystem.SoegInput1 SoegInput)
+    public virtual async System.Threading.Tasks.Task<Microsoft.AspNetCore.Mvc.ActionResult<KlassifikationSystem.SoegOutputType>> SoegAsync([Microsoft.AspNetCore.Mvc.FromBody] KlassifikationSystem.SoegInputType1 SoegInput)
     {
         return Response.NotImplementedResult();
     }
@@ -203,7 +203,7 @@ public class KlassificationServiceController1 : Microsoft.AspNetCore.Mvc.Control
     [Microsoft.AspNetCore.OData.Routing.ODataRoute("FremsoegObjekthierarki(FremsoegObjekthierarkiInput={FremsoegObjekthierarkiInput})")]
     [Microsoft.AspNetCore.OData.Routing.ODataIgnored]
     [Microsoft.AspNetCore.Mvc.ProducesResponseType(typeof(KlassifikationSystem.FremsoegObjekthierarkiOutputType), Microsoft.AspNetCore.Http.StatusCodes.Status200OK)]
-    public virtual Microsoft.AspNetCore.Mvc.ActionResult<KlassifikationSystem.FremsoegObjekthierarkiOutputType> FremsoegObjekthierarki([Microsoft.AspNetCore.Mvc.FromQuery(Name = "FremsoegObjekthierarkiInput")] KlassifikationSystem.FremsoegObjekthierarkiInput FremsoegObjekthierarkiInput)
+    public virtual Microsoft.AspNetCore.Mvc.ActionResult<KlassifikationSystem.FremsoegObjekthierarkiOutputType> FremsoegObjekthierarki([Microsoft.AspNetCore.Mvc.FromQuery(Name = "FremsoegObjekthierarkiInput")] KlassifikationSystem.FremsoegObjekthierarkiInputType FremsoegObjekthierarkiInput)
     {
         return Response.NotImplementedResult();
     }
@@ -215,7 +215,7 @@ public class KlassificationServiceController1 : Microsoft.AspNetCore.Mvc.Control
     /// <returns>A FremsoegObjekthierarkiOutput</returns>
     [Microsoft.AspNetCore.Mvc.HttpPost]
     [Microsoft.AspNetCore.Mvc.ProducesResponseType(typeof(KlassifikationSystem.FremsoegObjekthierarkiOutputType), Microsoft.AspNetCore.Http.StatusCodes.Status200OK)]
-    public virtual async System.Threading.Tasks.Task<Microsoft.AspNetCore.Mvc.ActionResult<KlassifikationSystem.FremsoegObjekthierarkiOutputType>> FremsoegObjekthierarkiAsync([Microsoft.AspNetCore.Mvc.FromBody] KlassifikationSystem.FremsoegObjekthierarkiInput FremsoegObjekthierarkiInput)
+    public virtual async System.Threading.Tasks.Task<Microsoft.AspNetCore.Mvc.ActionResult<KlassifikationSystem.FremsoegObjekthierarkiOutputType>> FremsoegObjekthierarkiAsync([Microsoft.AspNetCore.Mvc.FromBody] KlassifikationSystem.FremsoegObjekthierarkiInputType FremsoegObjekthierarkiInput)
     {
         return Response.NotImplementedResult();
     }
@@ -396,7 +396,7 @@ public class KlassificationServiceController1_1 : Microsoft.AspNetCore.Mvc.Contr
     [Microsoft.AspNetCore.OData.Routing.ODataRoute("Soeg(SoegInput={SoegInput})")]
     [Microsoft.AspNetCore.OData.Routing.ODataIgnored]
     [Microsoft.AspNetCore.Mvc.ProducesResponseType(typeof(KlassifikationSystem.SoegOutputType), Microsoft.AspNetCore.Http.StatusCodes.Status200OK)]
-    public virtual Microsoft.AspNetCore.Mvc.ActionResult<KlassifikationSystem.SoegOutputType> Soeg([Microsoft.AspNetCore.Mvc.FromQuery(Name = "SoegInput")] KlassifikationSystem.SoegInput1 SoegInput)
+    public virtual Microsoft.AspNetCore.Mvc.ActionResult<KlassifikationSystem.SoegOutputType> Soeg([Microsoft.AspNetCore.Mvc.FromQuery(Name = "SoegInput")] KlassifikationSystem.SoegInputType1 SoegInput)
     {
         return Response.NotImplementedResult();
     }
@@ -408,7 +408,7 @@ public class KlassificationServiceController1_1 : Microsoft.AspNetCore.Mvc.Contr
     /// <returns>A SoegOutput</returns>
     [Microsoft.AspNetCore.Mvc.HttpPost]
     [Microsoft.AspNetCore.Mvc.ProducesResponseType(typeof(KlassifikationSystem.SoegOutputType), Microsoft.AspNetCore.Http.StatusCodes.Status200OK)]
-    public virtual async System.Threading.Tasks.Task<Microsoft.AspNetCore.Mvc.ActionResult<KlassifikationSystem.SoegOutputType>> SoegAsync([Microsoft.AspNetCore.Mvc.FromBody] KlassifikationSystem.SoegInput1 SoegInput)
+    public virtual async System.Threading.Tasks.Task<Microsoft.AspNetCore.Mvc.ActionResult<KlassifikationSystem.SoegOutputType>> SoegAsync([Microsoft.AspNetCore.Mvc.FromBody] KlassifikationSystem.SoegInputType1 SoegInput)
     {
         return Response.NotImplementedResult();
     }
@@ -422,7 +422,7 @@ public class KlassificationServiceController1_1 : Microsoft.AspNetCore.Mvc.Contr
     [Microsoft.AspNetCore.OData.Routing.ODataRoute("FremsoegObjekthierarki(FremsoegObjekthierarkiInput={FremsoegObjekthierarkiInput})")]
     [Microsoft.AspNetCore.OData.Routing.ODataIgnored]
     [Microsoft.AspNetCore.Mvc.ProducesResponseType(typeof(KlassifikationSystem.FremsoegObjekthierarkiOutputType), Microsoft.AspNetCore.Http.StatusCodes.Status200OK)]
-    public virtual Microsoft.AspNetCore.Mvc.ActionResult<KlassifikationSystem.FremsoegObjekthierarkiOutputType> FremsoegObjekthierarki([Microsoft.AspNetCore.Mvc.FromQuery(Name = "FremsoegObjekthierarkiInput")] KlassifikationSystem.FremsoegObjekthierarkiInput FremsoegObjekthierarkiInput)
+    public virtual Microsoft.AspNetCore.Mvc.ActionResult<KlassifikationSystem.FremsoegObjekthierarkiOutputType> FremsoegObjekthierarki([Microsoft.AspNetCore.Mvc.FromQuery(Name = "FremsoegObjekthierarkiInput")] KlassifikationSystem.FremsoegObjekthierarkiInputType FremsoegObjekthierarkiInput)
     {
         return Response.NotImplementedResult();
     }
@@ -434,7 +434,7 @@ public class KlassificationServiceController1_1 : Microsoft.AspNetCore.Mvc.Contr
     /// <returns>A FremsoegObjekthierarkiOutput</returns>
     [Microsoft.AspNetCore.Mvc.HttpPost]
     [Microsoft.AspNetCore.Mvc.ProducesResponseType(typeof(KlassifikationSystem.FremsoegObjekthierarkiOutputType), Microsoft.AspNetCore.Http.StatusCodes.Status200OK)]
-    public virtual async System.Threading.Tasks.Task<Microsoft.AspNetCore.Mvc.ActionResult<KlassifikationSystem.FremsoegObjekthierarkiOutputType>> FremsoegObjekthierarkiAsync([Microsoft.AspNetCore.Mvc.FromBody] KlassifikationSystem.FremsoegObjekthierarkiInput FremsoegObjekthierarkiInput)
+    public virtual async System.Threading.Tasks.Task<Microsoft.AspNetCore.Mvc.ActionResult<KlassifikationSystem.FremsoegObjekthierarkiOutputType>> FremsoegObjekthierarkiAsync([Microsoft.AspNetCore.Mvc.FromBody] KlassifikationSystem.FremsoegObjekthierarkiInputType FremsoegObjekthierarkiInput)
     {
         return Response.NotImplementedResult();
     }
