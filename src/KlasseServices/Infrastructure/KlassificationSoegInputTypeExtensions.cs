@@ -21,13 +21,12 @@ namespace KlasseServices.Infrastructure
 
         public static string GetRetskildeTekst(this SoegInputType3 soegInput)
         {
-            // Reads the second attribute entry, so the list needs at least two elements.
-            return soegInput.AttributListe[1].RetskildeTekst;
+            return soegInput.AttributListe[0].RetskildeTekst;
         }
 
         public static string GetLokalForskriftTekst(this SoegInputType3 soegInput)
         {
-            return soegInput.AttributListe[1].LokalForskriftTekst;
+            return soegInput.AttributListe[0].LokalForskriftTekst;
         }
     }
 }
