@@ -484,12 +484,23 @@ public class UnikIdType
 [XmlType(Namespace = "urn:oio:sagdok:3.0.0")]
 public enum AktoerTypeKodeType
 {
+    Organisation,
+    OrganisationEnhed,
+    OrganisationFunktion,
+    Bruger,
+    ItSystem,
+    Interessefaellesskab,
 }
 
 [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
 [XmlType(Namespace = "urn:oio:sagdok:3.0.0")]
 public enum LivscyklusKodeType
 {
+    Opstaaet,
+    Importeret,
+    Passiveret,
+    Slettet,
+    Rettet,
 }
 
 [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3")]
