@@ -32,6 +32,7 @@ public class KlassificationSoegInputTypeExtensionsTests
         Assert.Equal("Bvn", Input(true).GetBvnValue());
         Assert.Null(Input(false).GetBvnValue());
         Assert.Null(new SoegInputType3().GetBvnValue());
+        Assert.Null(new SoegInputType3 { TilstandListe = new PubliceretStatusType2[0] }.GetBvnValue());
     }
 
     [Fact]

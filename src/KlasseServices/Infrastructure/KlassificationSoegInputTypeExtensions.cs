@@ -7,7 +7,7 @@ namespace KlasseServices.Infrastructure
         public static string GetBvnValue(this SoegInputType3 soegInput)
         {
             // Any missing list, entry or false flag yields null.
-            return soegInput?.TilstandListe?[0]?.ErPubliceretIndikator == true ? "Bvn" : null;
+            return soegInput?.TilstandListe?.FirstOrDefault()?.ErPubliceretIndikator == true ? "Bvn" : null;
         }
 
         public static bool ErGyldig(this SoegInputType3 soegInput, int now)
