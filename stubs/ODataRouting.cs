@@ -1,5 +1,5 @@
 // Stand-in for the OData routing attributes that the controllers were written against:
-// ODataRoutePrefix, ODataRoute and ODataIgnored in Microsoft.AspNetCore.OData.Routing, which
+// ODataRoutePrefix and ODataRoute in Microsoft.AspNetCore.OData.Routing, which
 // no served version of Microsoft.AspNetCore.OData holds. They map onto MVC attribute routing:
 // an action is reached at {prefix}/{its ODataRoute template}, or at {prefix}/{action name}
 // where it has no template.
@@ -47,9 +47,4 @@ public sealed class ODataRouteAttribute : Attribute, IRouteTemplateProvider
     public int? Order => null;
 
     public string Name => null;
-}
-
-[AttributeUsage(AttributeTargets.Method)]
-public sealed class ODataIgnoredAttribute : Attribute
-{
 }

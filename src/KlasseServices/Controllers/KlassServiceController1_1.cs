@@ -25,7 +25,7 @@ public class KlassServiceController1_1 : Microsoft.AspNetCore.Mvc.ControllerBase
     /// <returns>A OpretOutput</returns>
     [Microsoft.AspNetCore.Mvc.HttpGet]
     [ODataRoute("Opret(OpretInput={OpretInput})")]
-    [Microsoft.AspNetCore.OData.Routing.ODataIgnoredAttribute]
+    [Microsoft.AspNetCore.OData.Routing.Attributes.ODataIgnoredAttribute]
     [Microsoft.AspNetCore.Mvc.ProducesResponseType(typeof(OpretOutputType), Microsoft.AspNetCore.Http.StatusCodes.Status200OK)]
     public virtual Microsoft.AspNetCore.Mvc.ActionResult<KlassifikationSystem.OpretOutputType> Opret([Microsoft.AspNetCore.Mvc.FromQuery(Name = "OpretInput")] KlassifikationSystem.OpretInput1 OpretInput)
     {
@@ -51,7 +51,7 @@ public class KlassServiceController1_1 : Microsoft.AspNetCore.Mvc.ControllerBase
     /// <returns>A OpdaterOutput</returns>
     [Microsoft.AspNetCore.Mvc.HttpGet]
     [ODataRoute("Opdater(OpdaterInput={OpdaterInput})")]
-    [Microsoft.AspNetCore.OData.Routing.ODataIgnoredAttribute]
+    [Microsoft.AspNetCore.OData.Routing.Attributes.ODataIgnoredAttribute]
     [Microsoft.AspNetCore.Mvc.ProducesResponseType(typeof(OpdaterOutputType), Microsoft.AspNetCore.Http.StatusCodes.Status200OK)]
     public virtual Microsoft.AspNetCore.Mvc.ActionResult<KlassifikationSystem.OpdaterOutputType> Opdater([Microsoft.AspNetCore.Mvc.FromQuery(Name = "OpdaterInput")] KlassifikationSystem.OpdaterInput1 OpdaterInput)
     {
@@ -77,7 +77,7 @@ public class KlassServiceController1_1 : Microsoft.AspNetCore.Mvc.ControllerBase
     /// <returns>A SletOutput</returns>
     [Microsoft.AspNetCore.Mvc.HttpGet]
     [ODataRoute("Slet(SletInput={SletInput})")]
-    [Microsoft.AspNetCore.OData.Routing.ODataIgnoredAttribute]
+    [Microsoft.AspNetCore.OData.Routing.Attributes.ODataIgnoredAttribute]
     [Microsoft.AspNetCore.Mvc.ProducesResponseType(typeof(SletOutputType), Microsoft.AspNetCore.Http.StatusCodes.Status200OK)]
     public virtual Microsoft.AspNetCore.Mvc.ActionResult<KlassifikationSystem.SletOutputType> Slet([Microsoft.AspNetCore.Mvc.FromQuery(Name = "SletInput")] KlassifikationSystem.SletInput1 SletInput)
     {
@@ -103,7 +103,7 @@ public class KlassServiceController1_1 : Microsoft.AspNetCore.Mvc.ControllerBase
     /// <returns>A PassiverOutput</returns>
     [Microsoft.AspNetCore.Mvc.HttpGet]
     [ODataRoute("Passiver(PassiverInput={PassiverInput})")]
-    [Microsoft.AspNetCore.OData.Routing.ODataIgnoredAttribute]
+    [Microsoft.AspNetCore.OData.Routing.Attributes.ODataIgnoredAttribute]
     [Microsoft.AspNetCore.Mvc.ProducesResponseType(typeof(PassiverOutputType), Microsoft.AspNetCore.Http.StatusCodes.Status200OK)]
     public virtual Microsoft.AspNetCore.Mvc.ActionResult<KlassifikationSystem.PassiverOutputType> Passiver([Microsoft.AspNetCore.Mvc.FromQuery(Name = "PassiverInput")] KlassifikationSystem.PassiverInput1 PassiverInput)
     {
@@ -129,7 +129,7 @@ public class KlassServiceController1_1 : Microsoft.AspNetCore.Mvc.ControllerBase
     /// <returns>A ImportOutput</returns>
     [Microsoft.AspNetCore.Mvc.HttpGet]
     [ODataRoute("Import(ImportInput={ImportInput})")]
-    [Microsoft.AspNetCore.OData.Routing.ODataIgnoredAttribute]
+    [Microsoft.AspNetCore.OData.Routing.Attributes.ODataIgnoredAttribute]
     [Microsoft.AspNetCore.Mvc.ProducesResponseType(typeof(ImportOutputType), Microsoft.AspNetCore.Http.StatusCodes.Status200OK)]
     public virtual Microsoft.AspNetCore.Mvc.ActionResult<KlassifikationSystem.ImportOutputType> Import([Microsoft.AspNetCore.Mvc.FromQuery(Name = "ImportInput")] KlassifikationSystem.ImportInput1 ImportInput)
     {
@@ -155,7 +155,7 @@ public class KlassServiceController1_1 : Microsoft.AspNetCore.Mvc.ControllerBase
     /// <returns>A LaesOutput</returns>
     [Microsoft.AspNetCore.Mvc.HttpGet]
     [ODataRoute("Laes(LaesInput={LaesInput})")]
-    [Microsoft.AspNetCore.OData.Routing.ODataIgnoredAttribute]
+    [Microsoft.AspNetCore.OData.Routing.Attributes.ODataIgnoredAttribute]
     [Microsoft.AspNetCore.Mvc.ProducesResponseType(typeof(KlassifikationSystem.LaesOutputType2), Microsoft.AspNetCore.Http.StatusCodes.Status200OK)]
     public virtual Microsoft.AspNetCore.Mvc.ActionResult<KlassifikationSystem.LaesOutputType2> Laes([Microsoft.AspNetCore.Mvc.FromQuery(Name = "LaesInput")] KlassifikationSystem.LaesInput LaesInput)
     {
@@ -181,7 +181,7 @@ public class KlassServiceController1_1 : Microsoft.AspNetCore.Mvc.ControllerBase
     /// <returns>A SoegOutput</returns>
     [Microsoft.AspNetCore.Mvc.HttpGet]
     [ODataRoute("Soeg(SoegInput={SoegInput})")]
-    [Microsoft.AspNetCore.OData.Routing.ODataIgnoredAttribute]
+    [Microsoft.AspNetCore.OData.Routing.Attributes.ODataIgnoredAttribute]
     [Microsoft.AspNetCore.Mvc.ProducesResponseType(typeof(SoegOutputType), Microsoft.AspNetCore.Http.StatusCodes.Status200OK)]
     public virtual Microsoft.AspNetCore.Mvc.ActionResult<KlassifikationSystem.SoegOutputType> Soeg([Microsoft.AspNetCore.Mvc.FromQuery(Name = "SoegInput")] KlassifikationSystem.SoegInputType3 SoegInput)
     {
@@ -207,7 +207,7 @@ public class KlassServiceController1_1 : Microsoft.AspNetCore.Mvc.ControllerBase
     /// <returns>A FremsoegObjekthierarkiOutput</returns>
     [Microsoft.AspNetCore.Mvc.HttpGet]
     [ODataRoute("FremsoegObjekthierarki(FremsoegObjekthierarkiInput={FremsoegObjekthierarkiInput})")]
-    [Microsoft.AspNetCore.OData.Routing.ODataIgnoredAttribute]
+    [Microsoft.AspNetCore.OData.Routing.Attributes.ODataIgnoredAttribute]
     [Microsoft.AspNetCore.Mvc.ProducesResponseType(typeof(FremsoegObjekthierarkiOutputType), Microsoft.AspNetCore.Http.StatusCodes.Status200OK)]
     public virtual Microsoft.AspNetCore.Mvc.ActionResult<KlassifikationSystem.FremsoegObjekthierarkiOutputType> FremsoegObjekthierarki([Microsoft.AspNetCore.Mvc.FromQuery(Name = "FremsoegObjekthierarkiInput")] KlassifikationSystem.FremsoegObjekthierarkiInputType FremsoegObjekthierarkiInput)
     {

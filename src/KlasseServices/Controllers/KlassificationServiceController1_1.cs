@@ -19,7 +19,7 @@ public class KlassificationServiceController1 : Microsoft.AspNetCore.Mvc.Control
     /// <returns>A OpretOutput</returns>
     [Microsoft.AspNetCore.Mvc.HttpGet]
     [Microsoft.AspNetCore.OData.Routing.ODataRoute("Opret(OpretInput={OpretInput})")]
-    [Microsoft.AspNetCore.OData.Routing.ODataIgnored]
+    [Microsoft.AspNetCore.OData.Routing.Attributes.ODataIgnored]
     [Microsoft.AspNetCore.Mvc.ProducesResponseType(typeof(KlassifikationSystem.OpretOutputType), Microsoft.AspNetCore.Http.StatusCodes.Status200OK)]
     public virtual Microsoft.AspNetCore.Mvc.ActionResult<KlassifikationSystem.OpretOutputType> Opret([Microsoft.AspNetCore.Mvc.FromQuery(Name = "OpretInput")] KlassifikationSystem.OpretInput1 OpretInput)
     {
@@ -45,7 +45,7 @@ public class KlassificationServiceController1 : Microsoft.AspNetCore.Mvc.Control
     /// <returns>A OpdaterOutput</returns>
     [Microsoft.AspNetCore.Mvc.HttpGet]
     [Microsoft.AspNetCore.OData.Routing.ODataRoute("Opdater(OpdaterInput={OpdaterInput})")]
-    [Microsoft.AspNetCore.OData.Routing.ODataIgnored]
+    [Microsoft.AspNetCore.OData.Routing.Attributes.ODataIgnored]
     [Microsoft.AspNetCore.Mvc.ProducesResponseType(typeof(KlassifikationSystem.OpdaterOutputType), Microsoft.AspNetCore.Http.StatusCodes.Status200OK)]
     public virtual Microsoft.AspNetCore.Mvc.ActionResult<KlassifikationSystem.OpdaterOutputType> Opdater([Microsoft.AspNetCore.Mvc.FromQuery(Name = "OpdaterInput")] KlassifikationSystem.OpdaterInput1 OpdaterInput)
     {
@@ -71,7 +71,7 @@ public class KlassificationServiceController1 : Microsoft.AspNetCore.Mvc.Control
     /// <returns>A SletOutput</returns>
     [Microsoft.AspNetCore.Mvc.HttpGet]
     [Microsoft.AspNetCore.OData.Routing.ODataRoute("Slet(SletInput={SletInput})")]
-    [Microsoft.AspNetCore.OData.Routing.ODataIgnored]
+    [Microsoft.AspNetCore.OData.Routing.Attributes.ODataIgnored]
     [Microsoft.AspNetCore.Mvc.ProducesResponseType(typeof(KlassifikationSystem.SletOutputType), Microsoft.AspNetCore.Http.StatusCodes.Status200OK)]
     public virtual Microsoft.AspNetCore.Mvc.ActionResult<KlassifikationSystem.SletOutputType> Slet([Microsoft.AspNetCore.Mvc.FromQuery(Name = "SletInput")] KlassifikationSystem.SletInput1 SletInput)
     {
@@ -97,7 +97,7 @@ public class KlassificationServiceController1 : Microsoft.AspNetCore.Mvc.Control
     /// <returns>A PassiverOutput</returns>
     [Microsoft.AspNetCore.Mvc.HttpGet]
     [Microsoft.AspNetCore.OData.Routing.ODataRoute("Passiver(PassiverInput={PassiverInput})")]
-    [Microsoft.AspNetCore.OData.Routing.ODataIgnored]
+    [Microsoft.AspNetCore.OData.Routing.Attributes.ODataIgnored]
     [Microsoft.AspNetCore.Mvc.ProducesResponseType(typeof(KlassifikationSystem.PassiverOutputType), Microsoft.AspNetCore.Http.StatusCodes.Status200OK)]
     public virtual Microsoft.AspNetCore.Mvc.ActionResult<KlassifikationSystem.PassiverOutputType> Passiver([Microsoft.AspNetCore.Mvc.FromQuery(Name = "PassiverInput")] KlassifikationSystem.PassiverInput1 PassiverInput)
     {
@@ -123,7 +123,7 @@ public class KlassificationServiceController1 : Microsoft.AspNetCore.Mvc.Control
     /// <returns>A ImportOutput</returns>
     [Microsoft.AspNetCore.Mvc.HttpGet]
     [Microsoft.AspNetCore.OData.Routing.ODataRoute("Import(ImportInput={ImportInput})")]
-    [Microsoft.AspNetCore.OData.Routing.ODataIgnored]
+    [Microsoft.AspNetCore.OData.Routing.Attributes.ODataIgnored]
     [Microsoft.AspNetCore.Mvc.ProducesResponseType(typeof(KlassifikationSystem.ImportOutputType), Microsoft.AspNetCore.Http.StatusCodes.Status200OK)]
     public virtual Microsoft.AspNetCore.Mvc.ActionResult<KlassifikationSystem.ImportOutputType> Import([Microsoft.AspNetCore.Mvc.FromQuery(Name = "ImportInput")] KlassifikationSystem.ImportInput1 ImportInput)
     {
@@ -149,7 +149,7 @@ public class KlassificationServiceController1 : Microsoft.AspNetCore.Mvc.Control
     /// <returns>A LaesOutput</returns>
     [Microsoft.AspNetCore.Mvc.HttpGet]
     [Microsoft.AspNetCore.OData.Routing.ODataRoute("Laes(LaesInput={LaesInput})")]
-    [Microsoft.AspNetCore.OData.Routing.ODataIgnored]
+    [Microsoft.AspNetCore.OData.Routing.Attributes.ODataIgnored]
     [Microsoft.AspNetCore.Mvc.ProducesResponseType(typeof(KlassifikationSystem.LaesOutputType1), Microsoft.AspNetCore.Http.StatusCodes.Status200OK)]
     public virtual Microsoft.AspNetCore.Mvc.ActionResult<KlassifikationSystem.LaesOutputType1> Laes([Microsoft.AspNetCore.Mvc.FromQuery(Name = "LaesInput")] KlassifikationSystem.LaesInput1 LaesInput)
     {
@@ -175,7 +175,7 @@ public class KlassificationServiceController1 : Microsoft.AspNetCore.Mvc.Control
     /// <returns>A SoegOutput</returns>
     [Microsoft.AspNetCore.Mvc.HttpGet]
     [Microsoft.AspNetCore.OData.Routing.ODataRoute("Soeg(SoegInput={SoegInput})")]
-    [Microsoft.AspNetCore.OData.Routing.ODataIgnored]
+    [Microsoft.AspNetCore.OData.Routing.Attributes.ODataIgnored]
     [Microsoft.AspNetCore.Mvc.ProducesResponseType(typeof(KlassifikationSystem.SoegOutputType), Microsoft.AspNetCore.Http.StatusCodes.Status200OK)]
     public virtual Microsoft.AspNetCore.Mvc.ActionResult<KlassifikationSystem.SoegOutputType> Soeg([Microsoft.AspNetCore.Mvc.FromQuery(Name = "SoegInput")] KlassifikationSystem.SoegInputType1 SoegInput)
     {
@@ -201,7 +201,7 @@ public class KlassificationServiceController1 : Microsoft.AspNetCore.Mvc.Control
     /// <returns>A FremsoegObjekthierarkiOutput</returns>
     [Microsoft.AspNetCore.Mvc.HttpGet]
     [Microsoft.AspNetCore.OData.Routing.ODataRoute("FremsoegObjekthierarki(FremsoegObjekthierarkiInput={FremsoegObjekthierarkiInput})")]
-    [Microsoft.AspNetCore.OData.Routing.ODataIgnored]
+    [Microsoft.AspNetCore.OData.Routing.Attributes.ODataIgnored]
     [Microsoft.AspNetCore.Mvc.ProducesResponseType(typeof(KlassifikationSystem.FremsoegObjekthierarkiOutputType), Microsoft.AspNetCore.Http.StatusCodes.Status200OK)]
     public virtual Microsoft.AspNetCore.Mvc.ActionResult<KlassifikationSystem.FremsoegObjekthierarkiOutputType> FremsoegObjekthierarki([Microsoft.AspNetCore.Mvc.FromQuery(Name = "FremsoegObjekthierarkiInput")] KlassifikationSystem.FremsoegObjekthierarkiInputType FremsoegObjekthierarkiInput)
     {
@@ -238,7 +238,7 @@ public class KlassificationServiceController1_1 : Microsoft.AspNetCore.Mvc.Contr
     /// <returns>A OpretOutput</returns>
     [Microsoft.AspNetCore.Mvc.HttpGet]
     [Microsoft.AspNetCore.OData.Routing.ODataRoute("Opret(OpretInput={OpretInput})")]
-    [Microsoft.AspNetCore.OData.Routing.ODataIgnored]
+    [Microsoft.AspNetCore.OData.Routing.Attributes.ODataIgnored]
     [Microsoft.AspNetCore.Mvc.ProducesResponseType(typeof(KlassifikationSystem.OpretOutputType), Microsoft.AspNetCore.Http.StatusCodes.Status200OK)]
     public virtual Microsoft.AspNetCore.Mvc.ActionResult<KlassifikationSystem.OpretOutputType> Opret([Microsoft.AspNetCore.Mvc.FromQuery(Name = "OpretInput")] KlassifikationSystem.OpretInput1 OpretInput)
     {
@@ -264,7 +264,7 @@ public class KlassificationServiceController1_1 : Microsoft.AspNetCore.Mvc.Contr
     /// <returns>A OpdaterOutput</returns>
     [Microsoft.AspNetCore.Mvc.HttpGet]
     [Microsoft.AspNetCore.OData.Routing.ODataRoute("Opdater(OpdaterInput={OpdaterInput})")]
-    [Microsoft.AspNetCore.OData.Routing.ODataIgnored]
+    [Microsoft.AspNetCore.OData.Routing.Attributes.ODataIgnored]
     [Microsoft.AspNetCore.Mvc.ProducesResponseType(typeof(KlassifikationSystem.OpdaterOutputType), Microsoft.AspNetCore.Http.StatusCodes.Status200OK)]
     public virtual Microsoft.AspNetCore.Mvc.ActionResult<KlassifikationSystem.OpdaterOutputType> Opdater([Microsoft.AspNetCore.Mvc.FromQuery(Name = "OpdaterInput")] KlassifikationSystem.OpdaterInput1 OpdaterInput)
     {
@@ -290,7 +290,7 @@ public class KlassificationServiceController1_1 : Microsoft.AspNetCore.Mvc.Contr
     /// <returns>A SletOutput</returns>
     [Microsoft.AspNetCore.Mvc.HttpGet]
     [Microsoft.AspNetCore.OData.Routing.ODataRoute("Slet(SletInput={SletInput})")]
-    [Microsoft.AspNetCore.OData.Routing.ODataIgnored]
+    [Microsoft.AspNetCore.OData.Routing.Attributes.ODataIgnored]
     [Microsoft.AspNetCore.Mvc.ProducesResponseType(typeof(KlassifikationSystem.SletOutputType), Microsoft.AspNetCore.Http.StatusCodes.Status200OK)]
     public virtual Microsoft.AspNetCore.Mvc.ActionResult<KlassifikationSystem.SletOutputType> Slet([Microsoft.AspNetCore.Mvc.FromQuery(Name = "SletInput")] KlassifikationSystem.SletInput1 SletInput)
     {
@@ -316,7 +316,7 @@ public class KlassificationServiceController1_1 : Microsoft.AspNetCore.Mvc.Contr
     /// <returns>A PassiverOutput</returns>
     [Microsoft.AspNetCore.Mvc.HttpGet]
     [Microsoft.AspNetCore.OData.Routing.ODataRoute("Passiver(PassiverInput={PassiverInput})")]
-    [Microsoft.AspNetCore.OData.Routing.ODataIgnored]
+    [Microsoft.AspNetCore.OData.Routing.Attributes.ODataIgnored]
     [Microsoft.AspNetCore.Mvc.ProducesResponseType(typeof(KlassifikationSystem.PassiverOutputType), Microsoft.AspNetCore.Http.StatusCodes.Status200OK)]
     public virtual Microsoft.AspNetCore.Mvc.ActionResult<KlassifikationSystem.PassiverOutputType> Passiver([Microsoft.AspNetCore.Mvc.FromQuery(Name = "PassiverInput")] KlassifikationSystem.PassiverInput1 PassiverInput)
     {
@@ -342,7 +342,7 @@ public class KlassificationServiceController1_1 : Microsoft.AspNetCore.Mvc.Contr
     /// <returns>A ImportOutput</returns>
     [Microsoft.AspNetCore.Mvc.HttpGet]
     [Microsoft.AspNetCore.OData.Routing.ODataRoute("Import(ImportInput={ImportInput})")]
-    [Microsoft.AspNetCore.OData.Routing.ODataIgnored]
+    [Microsoft.AspNetCore.OData.Routing.Attributes.ODataIgnored]
     [Microsoft.AspNetCore.Mvc.ProducesResponseType(typeof(KlassifikationSystem.ImportOutputType), Microsoft.AspNetCore.Http.StatusCodes.Status200OK)]
     public virtual Microsoft.AspNetCore.Mvc.ActionResult<KlassifikationSystem.ImportOutputType> Import([Microsoft.AspNetCore.Mvc.FromQuery(Name = "ImportInput")] KlassifikationSystem.ImportInput1 ImportInput)
     {
@@ -368,7 +368,7 @@ public class KlassificationServiceController1_1 : Microsoft.AspNetCore.Mvc.Contr
     /// <returns>A LaesOutput</returns>
     [Microsoft.AspNetCore.Mvc.HttpGet]
     [Microsoft.AspNetCore.OData.Routing.ODataRoute("Laes(LaesInput={LaesInput})")]
-    [Microsoft.AspNetCore.OData.Routing.ODataIgnored]
+    [Microsoft.AspNetCore.OData.Routing.Attributes.ODataIgnored]
     [Microsoft.AspNetCore.Mvc.ProducesResponseType(typeof(KlassifikationSystem.LaesOutputType1), Microsoft.AspNetCore.Http.StatusCodes.Status200OK)]
     public virtual Microsoft.AspNetCore.Mvc.ActionResult<KlassifikationSystem.LaesOutputType1> Laes([Microsoft.AspNetCore.Mvc.FromQuery(Name = "LaesInput")] KlassifikationSystem.LaesInput1 LaesInput)
     {
@@ -394,7 +394,7 @@ public class KlassificationServiceController1_1 : Microsoft.AspNetCore.Mvc.Contr
     /// <returns>A SoegOutput</returns>
     [Microsoft.AspNetCore.Mvc.HttpGet]
     [Microsoft.AspNetCore.OData.Routing.ODataRoute("Soeg(SoegInput={SoegInput})")]
-    [Microsoft.AspNetCore.OData.Routing.ODataIgnored]
+    [Microsoft.AspNetCore.OData.Routing.Attributes.ODataIgnored]
     [Microsoft.AspNetCore.Mvc.ProducesResponseType(typeof(KlassifikationSystem.SoegOutputType), Microsoft.AspNetCore.Http.StatusCodes.Status200OK)]
     public virtual Microsoft.AspNetCore.Mvc.ActionResult<KlassifikationSystem.SoegOutputType> Soeg([Microsoft.AspNetCore.Mvc.FromQuery(Name = "SoegInput")] KlassifikationSystem.SoegInputType1 SoegInput)
     {
@@ -420,7 +420,7 @@ public class KlassificationServiceController1_1 : Microsoft.AspNetCore.Mvc.Contr
     /// <returns>A FremsoegObjekthierarkiOutput</returns>
     [Microsoft.AspNetCore.Mvc.HttpGet]
     [Microsoft.AspNetCore.OData.Routing.ODataRoute("FremsoegObjekthierarki(FremsoegObjekthierarkiInput={FremsoegObjekthierarkiInput})")]
-    [Microsoft.AspNetCore.OData.Routing.ODataIgnored]
+    [Microsoft.AspNetCore.OData.Routing.Attributes.ODataIgnored]
     [Microsoft.AspNetCore.Mvc.ProducesResponseType(typeof(KlassifikationSystem.FremsoegObjekthierarkiOutputType), Microsoft.AspNetCore.Http.StatusCodes.Status200OK)]
     public virtual Microsoft.AspNetCore.Mvc.ActionResult<KlassifikationSystem.FremsoegObjekthierarkiOutputType> FremsoegObjekthierarki([Microsoft.AspNetCore.Mvc.FromQuery(Name = "FremsoegObjekthierarkiInput")] KlassifikationSystem.FremsoegObjekthierarkiInputType FremsoegObjekthierarkiInput)
     {
